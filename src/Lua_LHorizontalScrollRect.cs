@@ -1,0 +1,44 @@
+using System;
+using SLua;
+using UnityEngine;
+
+/// <summary>
+/// Exposes LHorizontalScrollRect to Lua with a constructor and nothing more. Every other member is
+/// inherited from LScrollRect.
+/// </summary>
+public class Lua_LHorizontalScrollRect : LuaObject
+{
+    public Lua_LHorizontalScrollRect()
+    {
+
+    }
+
+    [LuaInterface.MonoPInvokeCallback(typeof(LuaInterface.LuaCSFunction))]
+    public static int constructor(IntPtr l)
+    {
+        LHorizontalScrollRect o;
+        int result;
+        try
+        {
+            // Creates the object with new instead of AddComponent. If the type is a Unity
+            // component, the instance is not attached to any GameObject.
+            o = new LHorizontalScrollRect();
+            pushValue(l, true);
+            pushValue(l, o);
+            result = 2;
+        }
+        catch (Exception e)
+        {
+            result = error(l, e);
+        }
+        return result;
+    }
+
+    public static void reg(IntPtr l)
+    {
+        getTypeTable(l, "LHorizontalScrollRect");
+        // Unlike the other registrations, this one passes a constructor, so Lua can call the type
+        // table to create an instance. The parent type is LScrollRect.
+        createTypeMetatable(l, constructor, typeof(LHorizontalScrollRect), typeof(UnityEngine.UI.LScrollRect));
+    }
+}

@@ -1,0 +1,8 @@
+using System;
+
+public class ReceiveException : Exception
+{
+    public ReceiveException()
+    {
+    }
+}
