@@ -80,6 +80,14 @@ public class GameContextTests
     }
 
     [Fact]
+    public void DoUnloadUnusedAssetsCollectsLuaGarbage()
+    {
+        using TestGame game = new TestGame();
+
+        Assert.Equal(true, game.Run("junk = {} for i = 1, 100000 do junk[i] = {} end junk = nil\nlocal before = collectgarbage('count') ctx:DoUnloadUnusedAssets() return collectgarbage('count') < before / 2"));
+    }
+
+    [Fact]
     public void TickRunsATimerOnceWhenItIsDue()
     {
         using TestGame game = new TestGame();

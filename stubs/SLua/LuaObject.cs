@@ -18,6 +18,7 @@ namespace SLua
 		const string ObjectMeta = "cs:object";
 		static readonly Dictionary<int, object> objects = new Dictionary<int, object>();
 		static readonly Dictionary<object, int> ids = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
+		static readonly Dictionary<int, int> userdata = new Dictionary<int, int>();
 		static readonly Dictionary<LuaCSFunction, KeraLua.LuaFunction> natives = new Dictionary<LuaCSFunction, KeraLua.LuaFunction>();
 		static int nextId;
 
@@ -91,6 +92,7 @@ namespace SLua
 				return;
 			}
 			lua.Pop(1);
+			lock (objects) userdata[id] = userdata.GetValueOrDefault(id) + 1;
 			Marshal.WriteInt32(lua.NewUserData(sizeof(int)), id);
 			PushMetatable(lua, o.GetType());
 			lua.SetMetaTable(-2);
@@ -293,7 +295,21 @@ namespace SLua
 
 		// ---- objects of unregistered types: public members through reflection ----
 
-		static readonly LuaCSFunction objIndex = ObjIndex, objNewIndex = ObjNewIndex, objCall = ObjCall;
+		static readonly LuaCSFunction objIndex = ObjIndex, objNewIndex = ObjNewIndex, objCall = ObjCall, collect = Collect;
+
+		// __gc: the object is let go once no Lua state holds a userdata of it.
+		static int Collect(IntPtr l)
+		{
+			int id = Marshal.ReadInt32(Of(l).ToUserData(1));
+			lock (objects)
+			{
+				if (--userdata[id] > 0) return 0;
+				userdata.Remove(id);
+				ids.Remove(objects[id]);
+				objects.Remove(id);
+			}
+			return 0;
+		}
 
 		internal static void Init(Lua lua)
 		{
@@ -313,7 +329,8 @@ namespace SLua
 			lua.PushCopy((int)LuaRegistry.Index);
 			PushFunction(lua, objIndex);
 			PushFunction(lua, objNewIndex);
-			if (lua.PCall(3, 0, 0) != LuaStatus.OK) throw new Exception(ToStr(lua, -1));
+			PushFunction(lua, collect);
+			if (lua.PCall(4, 0, 0) != LuaStatus.OK) throw new Exception(ToStr(lua, -1));
 		}
 
 		static int ObjIndex(IntPtr l)

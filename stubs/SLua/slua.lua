@@ -1,6 +1,6 @@
 -- SLua runtime replacement (stand-in), Lua side: builds each registered type's global table and
 -- instance metatable, and raises the Lua errors for members that cannot be read or written.
-local REG, objindex, objnewindex = ...
+local REG, objindex, objnewindex, gc = ...
 
 local function find(mt, k)
 	while mt do
@@ -27,7 +27,7 @@ end
 
 REG["slua.define"] = function(R, mt, ctor, parent)
 	local name = R.name
-	mt.__cs, mt.__name, mt.methods, mt.props, mt.parent = true, name, R.methods, R.props, parent
+	mt.__cs, mt.__gc, mt.__name, mt.methods, mt.props, mt.parent = true, gc, name, R.methods, R.props, parent
 	mt.__index = function(self, k)
 		local f, p = find(mt, k)
 		if p then return get(p, k, self, name) end
@@ -54,7 +54,7 @@ REG["slua.define"] = function(R, mt, ctor, parent)
 end
 
 local omt = REG["cs:object"]
-omt.__cs = true
+omt.__cs, omt.__gc = true, gc
 omt.__index = function(self, k)
 	local ok, v = objindex(self, k)
 	if not ok then error(v, 2) end
