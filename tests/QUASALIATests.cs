@@ -1,4 +1,3 @@
-using QUASALIA;
 using Xunit;
 
 public class QUASALIATests
@@ -35,7 +34,6 @@ public class QUASALIATests
 
         Assert.Contains(game.Log, l => l.Contains("payment") && l.Contains("gem1") && l.Contains("unpaid"));
         Assert.Contains(game.Log, l => l.Contains("gem2") && l.Contains("unpaid"));
-        Assert.False(QUASALIAPlatform.paymentsPaid);
     }
 
     [Fact]

@@ -1,23 +1,19 @@
 // Stand-in for the QUASALIA phone SDK (sign-in, payment, social, store). It answers as a service
 // with no account: login not granted, every payment unpaid, social and store requests refused,
 // flags "false". Its replies reach the GameObject that asked, on a later frame, the way the phone
-// SDK's messages do. Only a test's own call may set loginGranted or paymentsPaid.
+// SDK's messages do.
 using UnityEngine;
 
 namespace QUASALIA
 {
 	public static class QUASALIAPlatform
 	{
-		public static bool loginGranted, paymentsPaid;
-
 		public static void Request(string gameObject, string method, string arg)
 		{
 			switch (method)
 			{
 				case "ShowLoginView":
-					Reply(gameObject, "OnloginOnFinish", loginGranted
-						? "{\"code\":0,\"uid\":\"" + SystemInfo.deviceUniqueIdentifier + "\"}"
-						: "{\"code\":-1,\"msg\":\"login not granted: no account\"}");
+					Reply(gameObject, "OnloginOnFinish", "{\"code\":-1,\"msg\":\"login not granted: no account\"}");
 					break;
 				case "GetIsOpenMorePay":
 				case "GetIsShowFbButton":
@@ -31,7 +27,7 @@ namespace QUASALIA
 					break;
 				case "DoMorePay":
 				case "ShowChargeView":
-					Debug.Log("QUASALIA stand-in: payment " + arg + (paymentsPaid ? " paid" : " unpaid: no account"));
+					Debug.Log("QUASALIA stand-in: payment " + arg + " unpaid: no account");
 					break;
 				case "ShowInputDialog":
 				case "ShowInputDialogWhite":
