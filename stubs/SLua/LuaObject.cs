@@ -35,7 +35,8 @@ namespace SLua
 
 		internal static string ToStr(Lua lua, int p)
 		{
-			return Encoding.UTF8.GetString(lua.ToBuffer(p, false));
+			byte[] bytes = lua.ToBuffer(p, false);
+			return bytes == null ? "(" + lua.TypeName(lua.Type(p)) + ")" : Encoding.UTF8.GetString(bytes);
 		}
 
 		internal static void PushFunction(Lua lua, LuaCSFunction f)
@@ -139,6 +140,7 @@ namespace SLua
 
 		internal static object CheckValue(Lua lua, int p, Type t)
 		{
+			p = lua.AbsIndex(p);
 			LuaType lt = lua.Type(p);
 			bool nil = lt == LuaType.Nil || lt == LuaType.None;
 			if (t == typeof(object)) return ToAny(lua, p);

@@ -86,7 +86,7 @@ namespace SLua
 
 		internal static LuaException Failure(Lua lua)
 		{
-			LuaException e = new LuaException(lua.ToString(-1, false));
+			LuaException e = new LuaException(LuaObject.ToStr(lua, -1));
 			lua.Pop(1);
 			return e;
 		}
