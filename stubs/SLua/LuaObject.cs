@@ -39,7 +39,8 @@ namespace SLua
 			return bytes == null ? "(" + lua.TypeName(lua.Type(p)) + ")" : Encoding.UTF8.GetString(bytes);
 		}
 
-		internal static void PushFunction(Lua lua, LuaCSFunction f)
+		// upvalues: how many values above it on the stack the function closes over.
+		internal static void PushFunction(Lua lua, LuaCSFunction f, int upvalues = 0)
 		{
 			lock (natives)
 			{
@@ -48,7 +49,7 @@ namespace SLua
 					native = new KeraLua.LuaFunction(f.Invoke);
 					natives[f] = native;
 				}
-				lua.PushCFunction(native);
+				lua.PushCClosure(native, upvalues);
 			}
 		}
 
@@ -357,11 +358,7 @@ namespace SLua
 				else if (t.GetMember(name, MemberTypes.Method, BindingFlags.Public | BindingFlags.Instance).Length > 0)
 				{
 					PushString(lua, name);
-					lock (natives)
-					{
-						if (!natives.TryGetValue(objCall, out KeraLua.LuaFunction native)) natives[objCall] = native = new KeraLua.LuaFunction(objCall.Invoke);
-						lua.PushCClosure(native, 1);
-					}
+					PushFunction(lua, objCall, 1);
 				}
 				else lua.PushNil();
 				return 2;
