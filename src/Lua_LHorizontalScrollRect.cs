@@ -20,9 +20,8 @@ public class Lua_LHorizontalScrollRect : LuaObject
         int result;
         try
         {
-            // Creates the object with new instead of AddComponent. If the type is a Unity
-            // component, the instance is not attached to any GameObject.
-            o = new LHorizontalScrollRect();
+            // A Unity component is only valid on a GameObject, so it is added to a new one.
+            o = new GameObject("LHorizontalScrollRect").AddComponent<LHorizontalScrollRect>();
             pushValue(l, true);
             pushValue(l, o);
             result = 2;

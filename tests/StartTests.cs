@@ -70,5 +70,6 @@ public class StartTests
         Assert.Equal("false arg 1 expects self, call with ':'", game.Run("local ok, msg = ctx.IsTheone('1'); return tostring(ok) .. ' ' .. msg"));
         Assert.Equal("false arg 2 expects String, got number", game.Run("local ok, msg = ctx:IsTheone(1); return tostring(ok) .. ' ' .. msg"));
         Assert.Equal(true, game.Run("local ok, s = LHorizontalScrollRect(); return ok and s ~= nil"));
+        Assert.NotNull(((LHorizontalScrollRect)game.Run("return select(2, LHorizontalScrollRect())")).gameObject);
     }
 }
