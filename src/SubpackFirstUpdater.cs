@@ -223,16 +223,16 @@ public class SubpackFirstUpdater
         {
             if (fileInfoArray[index].FullName.EndsWith("map"))
             {
-                Utils.Decompress(fileInfoArray[index].FullName, tgtDirectory.FullName + (object)Path.DirectorySeparatorChar + fileInfoArray[index].Name);
+                Utils.Decompress(fileInfoArray[index].FullName, tgtDirectory.FullName + Path.DirectorySeparatorChar + fileInfoArray[index].Name);
             }
             else
             {
-                File.Copy(fileInfoArray[index].FullName, tgtDirectory.FullName + (object)Path.DirectorySeparatorChar + fileInfoArray[index].Name, true);
+                File.Copy(fileInfoArray[index].FullName, tgtDirectory.FullName + Path.DirectorySeparatorChar + fileInfoArray[index].Name, true);
             }
         }
 
         DirectoryInfo[] directoryInfoArray = srcDirectory.GetDirectories();
         for (int index = 0; index < directoryInfoArray.Length; ++index)
-            this.Cover(directoryInfoArray[index].FullName, tgtDirectory.FullName + (object)Path.DirectorySeparatorChar + directoryInfoArray[index].Name);
+            this.Cover(directoryInfoArray[index].FullName, tgtDirectory.FullName + Path.DirectorySeparatorChar + directoryInfoArray[index].Name);
     }
 }
