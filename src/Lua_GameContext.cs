@@ -374,9 +374,9 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             ret = GameContext.GetInstance();
             SLua.LuaObject.pushValue(l, true);
-            // The cast to object selects the general pushValue overload. GameContext is pushed as
-            // a userdata reference, and scripts then call the instance wrappers on it.
-            SLua.LuaObject.pushValue(l, (object)ret);
+            // GameContext takes the general pushValue overload and is pushed as a userdata
+            // reference, and scripts then call the instance wrappers on it.
+            SLua.LuaObject.pushValue(l, ret);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -390,9 +390,9 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            // The object cast forces the reference-type overload, so the same SceneMgr instance is
-            // shared with scripts rather than converted.
-            SLua.LuaObject.pushValue(l, (object)self.sceneManager);
+            // SceneMgr takes the reference-type overload, so the same instance is shared with
+            // scripts rather than converted.
+            SLua.LuaObject.pushValue(l, self.sceneManager);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -542,7 +542,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.LuaState);
+            SLua.LuaObject.pushValue(l, self.LuaState);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -604,7 +604,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.LoadingPage);
+            SLua.LuaObject.pushValue(l, self.LoadingPage);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -634,7 +634,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.AlertWindow);
+            SLua.LuaObject.pushValue(l, self.AlertWindow);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -648,7 +648,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.ProtocolDispatcher);
+            SLua.LuaObject.pushValue(l, self.ProtocolDispatcher);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -662,7 +662,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.Socket);
+            SLua.LuaObject.pushValue(l, self.Socket);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -1028,7 +1028,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.BaseSetting);
+            SLua.LuaObject.pushValue(l, self.BaseSetting);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -1072,7 +1072,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.GameConsole);
+            SLua.LuaObject.pushValue(l, self.GameConsole);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -1101,7 +1101,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.LuaAssetLoader);
+            SLua.LuaObject.pushValue(l, self.LuaAssetLoader);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);
@@ -1143,7 +1143,7 @@ public class Lua_GameContext : SLua.LuaObject {
         try {
             self = (GameContext)SLua.LuaObject.checkSelf(l);
             SLua.LuaObject.pushValue(l, true);
-            SLua.LuaObject.pushValue(l, (object)self.ServerListConfig);
+            SLua.LuaObject.pushValue(l, self.ServerListConfig);
             count = 2;
         } catch (System.Exception e) {
             count = SLua.LuaObject.error(l, e);

@@ -68,7 +68,7 @@ public class Lua_LuaCallActionUpdate : SLua.LuaObject {
 			SLua.LuaObject.pushValue(l,true);
 			// The list is pushed as an object reference, so Lua sees the same static list rather
 			// than a copy of its strings.
-			SLua.LuaObject.pushValue(l,(object)LuaCallActionUpdate.list);
+			SLua.LuaObject.pushValue(l,LuaCallActionUpdate.list);
 			result=2;
 		}
 		catch (System.Exception e) { result=SLua.LuaObject.error(l,e); }

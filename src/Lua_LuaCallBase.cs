@@ -83,7 +83,7 @@ public class Lua_LuaCallBase : SLua.LuaObject {
 			LuaCallBase self=(LuaCallBase)SLua.LuaObject.checkSelf(l);
 			SLua.LuaObject.pushValue(l,true);
 			// table is pushed as an object, so Lua receives the LuaTableProxy reference itself.
-			SLua.LuaObject.pushValue(l,(object)self.table);
+			SLua.LuaObject.pushValue(l,self.table);
 			result=2;
 		}
 		catch (System.Exception e) { result=SLua.LuaObject.error(l,e); }
